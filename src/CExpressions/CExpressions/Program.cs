@@ -19,15 +19,9 @@ namespace CExpressions
 
             Expression<Func<Aluno, bool>> predicado =
                 Expression.Lambda<Func<Aluno, bool>>(
-                    Expression.AndAlso(
                         Expression.GreaterThan(
                             Expression.Property(p, typeof(Aluno).GetMethod("get_Idade")),
                             Expression.Constant(21, typeof(int))),
-                        Expression.LessThan(
-                            Expression.Property(p, typeof(Aluno).GetMethod("get_Idade")),
-                            Expression.Constant(20, typeof(int))
-                            )
-                    ),
                 p);
 
 
@@ -42,8 +36,10 @@ namespace CExpressions
                     p);
 
             Func<Aluno, bool> predicadoCompilado = predicado.Compile();
+            Action<Aluno> acaoCompilada = acao.Compile();
 
             Boolean result  = predicadoCompilado(aluno);
+            acaoCompilada(aluno);
 
              
             Console.WriteLine(String.Format("O aluno é maior de idade ? {0} ", result));
