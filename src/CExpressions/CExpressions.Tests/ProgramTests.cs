@@ -7,7 +7,7 @@ namespace CExpressions.Tests
     public class ProgramTests
     {
         [Fact]
-        public void MainEscreveONomeEAIdadeDoAluno()
+        public void MainEscreveONomeESeOAlunoEMaiorDeIdade()
         {
             StringWriter saida = new StringWriter();
             Console.SetOut(saida);
